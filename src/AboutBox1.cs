@@ -55,7 +55,6 @@ namespace Channel
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
 			this.MaximizeBox = false;
 			this.MinimizeBox = false;
-			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 			this.Text = "About " + Application.ProductName;
 			this.ResumeLayout(false);
 		}
