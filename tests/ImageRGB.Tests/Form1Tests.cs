@@ -201,6 +201,7 @@ namespace Channel
 			AboutBox1 about = Application.OpenForms.OfType<AboutBox1>().Single();
 			about.Close();
 		}
+
 		[Fact]
 		public void Open_MakesTheJpgTheShownPictureAndTheSourceOfViews()
 		{
