@@ -103,14 +103,14 @@ namespace Channel
 			//	create a picture on a picture box
 			//
 			//	Declare a Source
-			String strPath = "belrarix.png";
+			String strPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "belrarix.png");
 			//	Create a picture on a picture box
 			pictureBox1.Image = Image.FromFile(strPath);
 			// Get the image
 			bmpSource = new Bitmap(pictureBox1.Image);
 			
 			//create Iconbar
-			Icon = 	new Icon("rgb.ico"); // load Icon from File
+			Icon = 	new Icon(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "rgb.ico")); // load Icon from File
 		} //Form1_Load
 		
 		void aboutToolStripMenuItem_Click(object sender, System.EventArgs e)

@@ -13,7 +13,7 @@ using Xunit;
 namespace Channel
 {
 	// Drives Form1 as Program does: shown, so that Form1_Load reads belrarix.png and rgb.ico
-	// from the working directory, here a folder with a picture of known colours.
+	// from the program's folder, where belrarix.png is here a picture of known colours.
 	public class Form1Tests : IDisposable
 	{
 		// (200,100,50), then pixels whose weighted gray level is 127, 128 and 129
@@ -21,21 +21,18 @@ namespace Channel
 			Color.FromArgb(200, 100, 50), Color.FromArgb(103, 138, 138),
 			Color.FromArgb(104, 139, 139), Color.FromArgb(100, 142, 142) };
 
-		readonly string startDir = Environment.CurrentDirectory;
 		readonly string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
 		readonly Form1 form;
 
 		public Form1Tests()
 		{
 			Directory.CreateDirectory(dir);
-			File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "rgb.ico"), Path.Combine(dir, "rgb.ico"));
 			using (Bitmap bmp = new Bitmap(source.Length, 1))
 			{
 				for (int x = 0; x < source.Length; x++)
 					bmp.SetPixel(x, 0, source[x]);
-				bmp.Save(Path.Combine(dir, "belrarix.png"), ImageFormat.Png);
+				bmp.Save(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "belrarix.png"), ImageFormat.Png);
 			}
-			Environment.CurrentDirectory = dir;
 			form = new Form1();
 			form.Show();
 		}
@@ -43,7 +40,6 @@ namespace Channel
 		public void Dispose()
 		{
 			form.Dispose();
-			Environment.CurrentDirectory = startDir;
 			Directory.Delete(dir, true);
 		}
 
