@@ -104,8 +104,9 @@ namespace Channel
 			//
 			//	Declare a Source
 			String strPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "belrarix.png");
-			//	Create a picture on a picture box
-			pictureBox1.Image = Image.FromFile(strPath);
+			//	Create a copy of the picture on a picture box, so that the file is closed
+			using (Image image = Image.FromFile(strPath))
+				pictureBox1.Image = new Bitmap(image);
 			// Get the image
 			bmpSource = new Bitmap(pictureBox1.Image);
 			
@@ -140,8 +141,9 @@ namespace Channel
 					//	Source
 					string FileName = dlg.FileName;
 					
-					// Show the picture in the pictureBox
-					pictureBox1.Image = Image.FromFile(FileName);
+					// Show a copy of the picture in the pictureBox, so that the file is closed
+					using (Image image = Image.FromFile(FileName))
+						pictureBox1.Image = new Bitmap(image);
 
 					// Get the image
 					bmpSource = new Bitmap(pictureBox1.Image);
