@@ -177,9 +177,8 @@ namespace Channel
 					// This saves the picture as currently shown, not bmpSource, so the saved file
 					// carries the active view. The value 85 is the JPEG quality on the encoder's 0
 					// to 100 scale.
-					saveJpeg(dlg.FileName, 
-					         new Bitmap (pictureBox1.Image), 
-					         85L);
+					using (Bitmap bmp = new Bitmap (pictureBox1.Image))
+						saveJpeg(dlg.FileName, bmp, 85L);
 				}
 				catch (Exception ex)
 				{
