@@ -60,9 +60,9 @@ namespace Channel
 		private ToolStripMenuItem rGBToolStripMenuItem5;
 		private ToolStripMenuItem shiftToolStripMenuItem;
 		private ToolStripMenuItem gBRToolStripMenuItem;
-		private ToolStripMenuItem bRBToolStripMenuItem;
-		private ToolStripMenuItem rBGToolStripMenuItem;
 		private ToolStripMenuItem bRGToolStripMenuItem;
+		private ToolStripMenuItem rBGToolStripMenuItem;
+		private ToolStripMenuItem bGRToolStripMenuItem;
 		private ToolStripMenuItem gRBToolStripMenuItem;
 		private ToolStripSeparator toolStripMenuItem7;
 		private ToolStripMenuItem invertคาสนอยกวา128ToolStripMenuItem;
@@ -86,7 +86,7 @@ namespace Channel
 		private ToolStripMenuItem gGRToolStripMenuItem;
 		private ToolStripMenuItem bGGToolStripMenuItem;
 		private ToolStripSeparator toolStripMenuItem12;
-		private ToolStripMenuItem bRBToolStripMenuItem1;
+		private ToolStripMenuItem bRBToolStripMenuItem;
 		private ToolStripMenuItem gBBToolStripMenuItem;
 		private System.ComponentModel.IContainer components = null;
 		
@@ -489,7 +489,7 @@ namespace Channel
 		{
 			pictureBox1.Image = bggChannel();
 		}
-		void bRBToolStripMenuItem1_Click(object sender, System.EventArgs e)
+		void bRBToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
 			pictureBox1.Image = brbChannel();
 		}
@@ -781,12 +781,12 @@ namespace Channel
 			pictureBox1.Image = shiftGBR();
 		}
 
-		void bRGToolStripMenuItem_Click(object sender, EventArgs e)
+		void bGRToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			pictureBox1.Image = shiftBGR();
 		}
 		
-		void bRBToolStripMenuItem_Click(object sender, EventArgs e)
+		void bRGToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			pictureBox1.Image = shiftBRG();
 		}
@@ -1225,7 +1225,7 @@ namespace Channel
             this.gGRToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.bGGToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem12 = new System.Windows.Forms.ToolStripSeparator();
-            this.bRBToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.bRBToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.gBBToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.rGBx3ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.rRRToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
@@ -1234,8 +1234,8 @@ namespace Channel
             this.shiftToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.rBGToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.gBRToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.bGRToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.bRGToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.bRBToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.gRBToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.invertToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.rGBToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -1436,7 +1436,7 @@ namespace Channel
             this.gGRToolStripMenuItem,
             this.bGGToolStripMenuItem,
             this.toolStripMenuItem12,
-            this.bRBToolStripMenuItem1,
+            this.bRBToolStripMenuItem,
             this.gBBToolStripMenuItem});
             this.operationToolStripMenuItem.Name = "operationToolStripMenuItem";
             this.operationToolStripMenuItem.Size = new System.Drawing.Size(63, 20);
@@ -1537,12 +1537,12 @@ namespace Channel
             this.toolStripMenuItem12.Name = "toolStripMenuItem12";
             this.toolStripMenuItem12.Size = new System.Drawing.Size(116, 6);
             // 
-            // bRBToolStripMenuItem1
+            // bRBToolStripMenuItem
             // 
-            this.bRBToolStripMenuItem1.Name = "bRBToolStripMenuItem1";
-            this.bRBToolStripMenuItem1.Size = new System.Drawing.Size(119, 22);
-            this.bRBToolStripMenuItem1.Text = "(B) (R) B";
-            this.bRBToolStripMenuItem1.Click += new System.EventHandler(this.bRBToolStripMenuItem1_Click);
+            this.bRBToolStripMenuItem.Name = "bRBToolStripMenuItem";
+            this.bRBToolStripMenuItem.Size = new System.Drawing.Size(119, 22);
+            this.bRBToolStripMenuItem.Text = "(B) (R) B";
+            this.bRBToolStripMenuItem.Click += new System.EventHandler(this.bRBToolStripMenuItem_Click);
             // 
             // gBBToolStripMenuItem
             // 
@@ -1587,8 +1587,8 @@ namespace Channel
             this.shiftToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.rBGToolStripMenuItem,
             this.gBRToolStripMenuItem,
+            this.bGRToolStripMenuItem,
             this.bRGToolStripMenuItem,
-            this.bRBToolStripMenuItem,
             this.gRBToolStripMenuItem});
             this.shiftToolStripMenuItem.Name = "shiftToolStripMenuItem";
             this.shiftToolStripMenuItem.Size = new System.Drawing.Size(43, 20);
@@ -1608,19 +1608,19 @@ namespace Channel
             this.gBRToolStripMenuItem.Text = "(G) (B) (R)";
             this.gBRToolStripMenuItem.Click += new System.EventHandler(this.gBRToolStripMenuItem_Click);
             // 
+            // bGRToolStripMenuItem
+            // 
+            this.bGRToolStripMenuItem.Name = "bGRToolStripMenuItem";
+            this.bGRToolStripMenuItem.Size = new System.Drawing.Size(126, 22);
+            this.bGRToolStripMenuItem.Text = "(B) G (R)";
+            this.bGRToolStripMenuItem.Click += new System.EventHandler(this.bGRToolStripMenuItem_Click);
+            // 
             // bRGToolStripMenuItem
             // 
             this.bRGToolStripMenuItem.Name = "bRGToolStripMenuItem";
             this.bRGToolStripMenuItem.Size = new System.Drawing.Size(126, 22);
-            this.bRGToolStripMenuItem.Text = "(B) G (R)";
+            this.bRGToolStripMenuItem.Text = "(B) (R) (G)";
             this.bRGToolStripMenuItem.Click += new System.EventHandler(this.bRGToolStripMenuItem_Click);
-            // 
-            // bRBToolStripMenuItem
-            // 
-            this.bRBToolStripMenuItem.Name = "bRBToolStripMenuItem";
-            this.bRBToolStripMenuItem.Size = new System.Drawing.Size(126, 22);
-            this.bRBToolStripMenuItem.Text = "(B) (R) (G)";
-            this.bRBToolStripMenuItem.Click += new System.EventHandler(this.bRBToolStripMenuItem_Click);
             // 
             // gRBToolStripMenuItem
             // 
