@@ -48,16 +48,16 @@ namespace Channel
 		private ToolStripSeparator toolStripMenuItem4;
 		private ToolStripMenuItem bGBToolStripMenuItem;
 		private ToolStripMenuItem rBBToolStripMenuItem;
-		private ToolStripMenuItem invertToolStripMenuItem1;
-		private ToolStripMenuItem rGBToolStripMenuItem;
-		private ToolStripMenuItem rGBToolStripMenuItem1;
-		private ToolStripMenuItem rGToolStripMenuItem;
-		private ToolStripMenuItem rGBToolStripMenuItem2;
+		private ToolStripMenuItem invertToolStripMenuItem;
+		private ToolStripMenuItem invertRGBToolStripMenuItem;
+		private ToolStripMenuItem invertRToolStripMenuItem;
+		private ToolStripMenuItem invertGToolStripMenuItem;
+		private ToolStripMenuItem invertBToolStripMenuItem;
 		private ToolStripSeparator toolStripMenuItem5;
 		private ToolStripSeparator toolStripMenuItem6;
-		private ToolStripMenuItem rGBToolStripMenuItem3;
-		private ToolStripMenuItem rGBToolStripMenuItem4;
-		private ToolStripMenuItem rGBToolStripMenuItem5;
+		private ToolStripMenuItem invertRGToolStripMenuItem;
+		private ToolStripMenuItem invertRBToolStripMenuItem;
+		private ToolStripMenuItem invertGBToolStripMenuItem;
 		private ToolStripMenuItem shiftToolStripMenuItem;
 		private ToolStripMenuItem gBRToolStripMenuItem;
 		private ToolStripMenuItem bRGToolStripMenuItem;
@@ -891,31 +891,31 @@ namespace Channel
 			return bmpShiftGRB;
 		}
 		
-	void rGBToolStripMenuItem_Click(object sender, EventArgs e)
+	void invertRGBToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			pictureBox1.Image = invertRGB();
 		}
-		void rGBToolStripMenuItem1_Click(object sender, EventArgs e)
+		void invertRToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			pictureBox1.Image = invertR();
 		}
-		void rGToolStripMenuItem_Click(object sender, EventArgs e)
+		void invertGToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			pictureBox1.Image = invertG();
 		}
-		void rGBToolStripMenuItem2_Click(object sender, EventArgs e)
+		void invertBToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			pictureBox1.Image = invertB();
 		}
-		void rGBToolStripMenuItem3_Click(object sender, EventArgs e)
+		void invertRGToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			pictureBox1.Image = invertRG();
 		}
-		void rGBToolStripMenuItem4_Click(object sender, EventArgs e)
+		void invertRBToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			pictureBox1.Image = invertRB();
 		}
-		void rGBToolStripMenuItem5_Click(object sender, EventArgs e)
+		void invertGBToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			pictureBox1.Image = invertGB();
 		}
@@ -1237,16 +1237,16 @@ namespace Channel
             this.bGRToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.bRGToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.gRBToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.invertToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.rGBToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.invertToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.invertRGBToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem5 = new System.Windows.Forms.ToolStripSeparator();
-            this.rGBToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.rGToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.rGBToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.invertRToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.invertGToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.invertBToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem6 = new System.Windows.Forms.ToolStripSeparator();
-            this.rGBToolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
-            this.rGBToolStripMenuItem4 = new System.Windows.Forms.ToolStripMenuItem();
-            this.rGBToolStripMenuItem5 = new System.Windows.Forms.ToolStripMenuItem();
+            this.invertRGToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.invertRBToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.invertGBToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem7 = new System.Windows.Forms.ToolStripSeparator();
             this.invertคาสนอยกวา128ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.invertคาสมากกวา128ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -1276,7 +1276,7 @@ namespace Channel
             this.operationToolStripMenuItem,
             this.rGBx3ToolStripMenuItem,
             this.shiftToolStripMenuItem,
-            this.invertToolStripMenuItem1,
+            this.invertToolStripMenuItem,
             this.helpToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
@@ -1629,83 +1629,83 @@ namespace Channel
             this.gRBToolStripMenuItem.Text = "(G) (R) B";
             this.gRBToolStripMenuItem.Click += new System.EventHandler(this.gRBToolStripMenuItem_Click);
             // 
-            // invertToolStripMenuItem1
+            // invertToolStripMenuItem
             // 
-            this.invertToolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.rGBToolStripMenuItem,
+            this.invertToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.invertRGBToolStripMenuItem,
             this.toolStripMenuItem5,
-            this.rGBToolStripMenuItem1,
-            this.rGToolStripMenuItem,
-            this.rGBToolStripMenuItem2,
+            this.invertRToolStripMenuItem,
+            this.invertGToolStripMenuItem,
+            this.invertBToolStripMenuItem,
             this.toolStripMenuItem6,
-            this.rGBToolStripMenuItem3,
-            this.rGBToolStripMenuItem4,
-            this.rGBToolStripMenuItem5,
+            this.invertRGToolStripMenuItem,
+            this.invertRBToolStripMenuItem,
+            this.invertGBToolStripMenuItem,
             this.toolStripMenuItem7,
             this.invertคาสนอยกวา128ToolStripMenuItem,
             this.invertคาสมากกวา128ToolStripMenuItem});
-            this.invertToolStripMenuItem1.Name = "invertToolStripMenuItem1";
-            this.invertToolStripMenuItem1.Size = new System.Drawing.Size(49, 20);
-            this.invertToolStripMenuItem1.Text = "Invert";
+            this.invertToolStripMenuItem.Name = "invertToolStripMenuItem";
+            this.invertToolStripMenuItem.Size = new System.Drawing.Size(49, 20);
+            this.invertToolStripMenuItem.Text = "Invert";
             // 
-            // rGBToolStripMenuItem
+            // invertRGBToolStripMenuItem
             // 
-            this.rGBToolStripMenuItem.Name = "rGBToolStripMenuItem";
-            this.rGBToolStripMenuItem.Size = new System.Drawing.Size(196, 22);
-            this.rGBToolStripMenuItem.Text = "Invert (-R -G -B)";
-            this.rGBToolStripMenuItem.Click += new System.EventHandler(this.rGBToolStripMenuItem_Click);
+            this.invertRGBToolStripMenuItem.Name = "invertRGBToolStripMenuItem";
+            this.invertRGBToolStripMenuItem.Size = new System.Drawing.Size(196, 22);
+            this.invertRGBToolStripMenuItem.Text = "Invert (-R -G -B)";
+            this.invertRGBToolStripMenuItem.Click += new System.EventHandler(this.invertRGBToolStripMenuItem_Click);
             // 
             // toolStripMenuItem5
             // 
             this.toolStripMenuItem5.Name = "toolStripMenuItem5";
             this.toolStripMenuItem5.Size = new System.Drawing.Size(193, 6);
             // 
-            // rGBToolStripMenuItem1
+            // invertRToolStripMenuItem
             // 
-            this.rGBToolStripMenuItem1.Name = "rGBToolStripMenuItem1";
-            this.rGBToolStripMenuItem1.Size = new System.Drawing.Size(196, 22);
-            this.rGBToolStripMenuItem1.Text = "-R   G  B";
-            this.rGBToolStripMenuItem1.Click += new System.EventHandler(this.rGBToolStripMenuItem1_Click);
+            this.invertRToolStripMenuItem.Name = "invertRToolStripMenuItem";
+            this.invertRToolStripMenuItem.Size = new System.Drawing.Size(196, 22);
+            this.invertRToolStripMenuItem.Text = "-R   G  B";
+            this.invertRToolStripMenuItem.Click += new System.EventHandler(this.invertRToolStripMenuItem_Click);
             // 
-            // rGToolStripMenuItem
+            // invertGToolStripMenuItem
             // 
-            this.rGToolStripMenuItem.Name = "rGToolStripMenuItem";
-            this.rGToolStripMenuItem.Size = new System.Drawing.Size(196, 22);
-            this.rGToolStripMenuItem.Text = " R  -G  B";
-            this.rGToolStripMenuItem.Click += new System.EventHandler(this.rGToolStripMenuItem_Click);
+            this.invertGToolStripMenuItem.Name = "invertGToolStripMenuItem";
+            this.invertGToolStripMenuItem.Size = new System.Drawing.Size(196, 22);
+            this.invertGToolStripMenuItem.Text = " R  -G  B";
+            this.invertGToolStripMenuItem.Click += new System.EventHandler(this.invertGToolStripMenuItem_Click);
             // 
-            // rGBToolStripMenuItem2
+            // invertBToolStripMenuItem
             // 
-            this.rGBToolStripMenuItem2.Name = "rGBToolStripMenuItem2";
-            this.rGBToolStripMenuItem2.Size = new System.Drawing.Size(196, 22);
-            this.rGBToolStripMenuItem2.Text = " R   G -B";
-            this.rGBToolStripMenuItem2.Click += new System.EventHandler(this.rGBToolStripMenuItem2_Click);
+            this.invertBToolStripMenuItem.Name = "invertBToolStripMenuItem";
+            this.invertBToolStripMenuItem.Size = new System.Drawing.Size(196, 22);
+            this.invertBToolStripMenuItem.Text = " R   G -B";
+            this.invertBToolStripMenuItem.Click += new System.EventHandler(this.invertBToolStripMenuItem_Click);
             // 
             // toolStripMenuItem6
             // 
             this.toolStripMenuItem6.Name = "toolStripMenuItem6";
             this.toolStripMenuItem6.Size = new System.Drawing.Size(193, 6);
             // 
-            // rGBToolStripMenuItem3
+            // invertRGToolStripMenuItem
             // 
-            this.rGBToolStripMenuItem3.Name = "rGBToolStripMenuItem3";
-            this.rGBToolStripMenuItem3.Size = new System.Drawing.Size(196, 22);
-            this.rGBToolStripMenuItem3.Text = "-R -G  B";
-            this.rGBToolStripMenuItem3.Click += new System.EventHandler(this.rGBToolStripMenuItem3_Click);
+            this.invertRGToolStripMenuItem.Name = "invertRGToolStripMenuItem";
+            this.invertRGToolStripMenuItem.Size = new System.Drawing.Size(196, 22);
+            this.invertRGToolStripMenuItem.Text = "-R -G  B";
+            this.invertRGToolStripMenuItem.Click += new System.EventHandler(this.invertRGToolStripMenuItem_Click);
             // 
-            // rGBToolStripMenuItem4
+            // invertRBToolStripMenuItem
             // 
-            this.rGBToolStripMenuItem4.Name = "rGBToolStripMenuItem4";
-            this.rGBToolStripMenuItem4.Size = new System.Drawing.Size(196, 22);
-            this.rGBToolStripMenuItem4.Text = "-R  G -B";
-            this.rGBToolStripMenuItem4.Click += new System.EventHandler(this.rGBToolStripMenuItem4_Click);
+            this.invertRBToolStripMenuItem.Name = "invertRBToolStripMenuItem";
+            this.invertRBToolStripMenuItem.Size = new System.Drawing.Size(196, 22);
+            this.invertRBToolStripMenuItem.Text = "-R  G -B";
+            this.invertRBToolStripMenuItem.Click += new System.EventHandler(this.invertRBToolStripMenuItem_Click);
             // 
-            // rGBToolStripMenuItem5
+            // invertGBToolStripMenuItem
             // 
-            this.rGBToolStripMenuItem5.Name = "rGBToolStripMenuItem5";
-            this.rGBToolStripMenuItem5.Size = new System.Drawing.Size(196, 22);
-            this.rGBToolStripMenuItem5.Text = " R -G -B";
-            this.rGBToolStripMenuItem5.Click += new System.EventHandler(this.rGBToolStripMenuItem5_Click);
+            this.invertGBToolStripMenuItem.Name = "invertGBToolStripMenuItem";
+            this.invertGBToolStripMenuItem.Size = new System.Drawing.Size(196, 22);
+            this.invertGBToolStripMenuItem.Text = " R -G -B";
+            this.invertGBToolStripMenuItem.Click += new System.EventHandler(this.invertGBToolStripMenuItem_Click);
             // 
             // toolStripMenuItem7
             // 
