@@ -500,12 +500,11 @@ namespace Channel
 				/// <summary>
 				/// In the paired methods, each output channel is filled from the source channel
 				/// named by the matching letter of the method name. One source channel appears
-				/// twice and one is lost. The variable name bmpCyan is reused in each of them and
-				/// has no meaning here.
+				/// twice and one is lost.
 				/// </summary>
 				private Bitmap rrbChannel()
 		{
-			Bitmap bmpCyan = new Bitmap(bmpSource.Width, bmpSource.Height);
+			Bitmap bmpRRB = new Bitmap(bmpSource.Width, bmpSource.Height);
 			//for all lines
 			for (int y = 0; y < bmpSource.Height; y ++)
 				//for all pixels
@@ -516,15 +515,15 @@ namespace Channel
 					Color c = bmpSource.GetPixel(x,y);
 					// The red value fills both red and green. For example, (200,100,50) becomes
 					// (200,200,50).
-					bmpCyan.SetPixel(x, y, Color.FromArgb(c.R,c.R,c.B));
+					bmpRRB.SetPixel(x, y, Color.FromArgb(c.R,c.R,c.B));
 				}
 			
 			//return the result
-			return bmpCyan;
+			return bmpRRB;
 		}
 		private Bitmap rrgChannel()
 		{
-			Bitmap bmpCyan = new Bitmap(bmpSource.Width, bmpSource.Height);
+			Bitmap bmpRRG = new Bitmap(bmpSource.Width, bmpSource.Height);
 			//for all lines
 			for (int y = 0; y < bmpSource.Height; y ++)
 				//for all pixels
@@ -534,15 +533,15 @@ namespace Channel
 					Color c = bmpSource.GetPixel(x,y);
 					// Red fills red and green, and green moves to blue. For example, (200,100,50)
 					// becomes (200,200,100).
-					bmpCyan.SetPixel(x, y, Color.FromArgb(c.R,c.R,c.G));
+					bmpRRG.SetPixel(x, y, Color.FromArgb(c.R,c.R,c.G));
 				}
 			
 			//return the result
-			return bmpCyan;
+			return bmpRRG;
 		}
 		private Bitmap rgrChannel()
 		{
-			Bitmap bmpCyan = new Bitmap(bmpSource.Width, bmpSource.Height);
+			Bitmap bmpRGR = new Bitmap(bmpSource.Width, bmpSource.Height);
 			//for all lines
 			for (int y = 0; y < bmpSource.Height; y ++)
 				//for all pixels
@@ -550,15 +549,15 @@ namespace Channel
 				{
 					//read the color
 					Color c = bmpSource.GetPixel(x,y);
-					bmpCyan.SetPixel(x, y, Color.FromArgb(c.R,c.G,c.R));
+					bmpRGR.SetPixel(x, y, Color.FromArgb(c.R,c.G,c.R));
 				}
 			
 			//return the result
-			return bmpCyan;
+			return bmpRGR;
 		}
 		private Bitmap rbrChannel()
 		{
-			Bitmap bmpCyan = new Bitmap(bmpSource.Width, bmpSource.Height);
+			Bitmap bmpRBR = new Bitmap(bmpSource.Width, bmpSource.Height);
 			//for all lines
 			for (int y = 0; y < bmpSource.Height; y ++)
 				//for all pixels
@@ -567,15 +566,15 @@ namespace Channel
 
 					//read the color
 					Color c = bmpSource.GetPixel(x,y);
-					bmpCyan.SetPixel(x, y, Color.FromArgb(c.R,c.B, c.R));
+					bmpRBR.SetPixel(x, y, Color.FromArgb(c.R,c.B, c.R));
 				}
 			
 			//return the result
-			return bmpCyan;
+			return bmpRBR;
 		}
 		private Bitmap ggbChannel()
 		{
-			Bitmap bmpCyan = new Bitmap(bmpSource.Width, bmpSource.Height);
+			Bitmap bmpGGB = new Bitmap(bmpSource.Width, bmpSource.Height);
 			//for all lines
 			for (int y = 0; y < bmpSource.Height; y ++)
 				//for all pixels
@@ -583,15 +582,15 @@ namespace Channel
 				{
 					//read the color
 					Color c = bmpSource.GetPixel(x,y);
-					bmpCyan.SetPixel(x, y, Color.FromArgb(c.G,c.G,c.B));
+					bmpGGB.SetPixel(x, y, Color.FromArgb(c.G,c.G,c.B));
 				}
 			
 			//return the result
-			return bmpCyan;
+			return bmpGGB;
 		}
 		private Bitmap ggrChannel()
 		{
-			Bitmap bmpCyan = new Bitmap(bmpSource.Width, bmpSource.Height);
+			Bitmap bmpGGR = new Bitmap(bmpSource.Width, bmpSource.Height);
 			//for all lines
 			for (int y = 0; y < bmpSource.Height; y ++)
 				//for all pixels
@@ -599,15 +598,15 @@ namespace Channel
 				{
 					//read the color
 					Color c = bmpSource.GetPixel(x,y);
-					bmpCyan.SetPixel(x, y, Color.FromArgb(c.G,c.G,c.R));
+					bmpGGR.SetPixel(x, y, Color.FromArgb(c.G,c.G,c.R));
 				}
 			
 			//return the result
-			return bmpCyan;
+			return bmpGGR;
 		}
 		private Bitmap rggChannel()
 		{
-			Bitmap bmpCyan = new Bitmap(bmpSource.Width, bmpSource.Height);
+			Bitmap bmpRGG = new Bitmap(bmpSource.Width, bmpSource.Height);
 			//for all lines
 			for (int y = 0; y < bmpSource.Height; y ++)
 				//for all pixels
@@ -616,15 +615,15 @@ namespace Channel
 
 					//read the color
 					Color c = bmpSource.GetPixel(x,y);
-					bmpCyan.SetPixel(x, y, Color.FromArgb(c.R,c.G,c.G));
+					bmpRGG.SetPixel(x, y, Color.FromArgb(c.R,c.G,c.G));
 				}
 			
 			//return the result
-			return bmpCyan;
+			return bmpRGG;
 		}
 		private Bitmap bggChannel()
 		{
-			Bitmap bmpCyan = new Bitmap(bmpSource.Width, bmpSource.Height);
+			Bitmap bmpBGG = new Bitmap(bmpSource.Width, bmpSource.Height);
 			//for all lines
 			for (int y = 0; y < bmpSource.Height; y ++)
 				//for all pixels
@@ -632,15 +631,15 @@ namespace Channel
 				{
 					//read the color
 					Color c = bmpSource.GetPixel(x,y);
-					bmpCyan.SetPixel(x, y, Color.FromArgb(c.B,c.G,c.G));
+					bmpBGG.SetPixel(x, y, Color.FromArgb(c.B,c.G,c.G));
 				}
 			
 			//return the result
-			return bmpCyan;
+			return bmpBGG;
 		}
 		private Bitmap bgbChannel()
 		{
-			Bitmap bmpCyan = new Bitmap(bmpSource.Width, bmpSource.Height);
+			Bitmap bmpBGB = new Bitmap(bmpSource.Width, bmpSource.Height);
 			//for all lines
 			for (int y = 0; y < bmpSource.Height; y ++)
 				//for all pixels
@@ -648,15 +647,15 @@ namespace Channel
 				{
 					//read the color
 					Color c = bmpSource.GetPixel(x,y);
-					bmpCyan.SetPixel(x, y, Color.FromArgb(c.B,c.G,c.B));
+					bmpBGB.SetPixel(x, y, Color.FromArgb(c.B,c.G,c.B));
 				}
 			
 			//return the result
-			return bmpCyan;
+			return bmpBGB;
 		}
 		private Bitmap brbChannel()
 		{
-			Bitmap bmpCyan = new Bitmap(bmpSource.Width, bmpSource.Height);
+			Bitmap bmpBRB = new Bitmap(bmpSource.Width, bmpSource.Height);
 			//for all lines
 			for (int y = 0; y < bmpSource.Height; y ++)
 				//for all pixels
@@ -664,14 +663,14 @@ namespace Channel
 				{
 					//read the color
 					Color c = bmpSource.GetPixel(x,y);
-					bmpCyan.SetPixel(x, y, Color.FromArgb(c.B,c.R,c.B));
+					bmpBRB.SetPixel(x, y, Color.FromArgb(c.B,c.R,c.B));
 				}
 			//return the result
-			return bmpCyan;
+			return bmpBRB;
 		}
 		private Bitmap rbbChannel()
 		{
-			Bitmap bmpCyan = new Bitmap(bmpSource.Width, bmpSource.Height);
+			Bitmap bmpRBB = new Bitmap(bmpSource.Width, bmpSource.Height);
 			//for all lines
 			for (int y = 0; y < bmpSource.Height; y ++)
 				//for all pixels
@@ -680,15 +679,15 @@ namespace Channel
 
 					//read the color
 					Color c = bmpSource.GetPixel(x,y);
-					bmpCyan.SetPixel(x, y, Color.FromArgb(c.R,c.B,c.B));
+					bmpRBB.SetPixel(x, y, Color.FromArgb(c.R,c.B,c.B));
 				}
 			
 			//return the result
-			return bmpCyan;
+			return bmpRBB;
 		}
 		private Bitmap gbbChannel()
 		{
-			Bitmap bmpCyan = new Bitmap(bmpSource.Width, bmpSource.Height);
+			Bitmap bmpGBB = new Bitmap(bmpSource.Width, bmpSource.Height);
 			//for all lines
 			for (int y = 0; y < bmpSource.Height; y ++)
 				//for all pixels
@@ -696,11 +695,11 @@ namespace Channel
 				{
 					//read the color
 					Color c = bmpSource.GetPixel(x,y);
-					bmpCyan.SetPixel(x, y, Color.FromArgb(c.G,c.B,c.B));
+					bmpGBB.SetPixel(x, y, Color.FromArgb(c.G,c.B,c.B));
 				}
 			
 			//return the result
-			return bmpCyan;
+			return bmpGBB;
 		}
 		void rRRToolStripMenuItem1_Click(object sender, System.EventArgs e)
 		{
@@ -722,7 +721,7 @@ namespace Channel
 		/// </summary>
 		private Bitmap rrrChannel()
 		{
-			Bitmap bmpCyan = new Bitmap(bmpSource.Width, bmpSource.Height);
+			Bitmap bmpRRR = new Bitmap(bmpSource.Width, bmpSource.Height);
 			//for all lines
 			for (int y = 0; y < bmpSource.Height; y ++)
 				//for all pixels
@@ -732,15 +731,15 @@ namespace Channel
 					//read the color
 					Color c = bmpSource.GetPixel(x,y);
 					// For example, (200,100,50) becomes (200,200,200).
-					bmpCyan.SetPixel(x, y, Color.FromArgb(c.R,c.R,c.R));
+					bmpRRR.SetPixel(x, y, Color.FromArgb(c.R,c.R,c.R));
 				}
 			
 			//return the result
-			return bmpCyan;
+			return bmpRRR;
 		}
 		private Bitmap gggChannel()
 		{
-			Bitmap bmpCyan = new Bitmap(bmpSource.Width, bmpSource.Height);
+			Bitmap bmpGGG = new Bitmap(bmpSource.Width, bmpSource.Height);
 			//for all lines
 			for (int y = 0; y < bmpSource.Height; y ++)
 				//for all pixels
@@ -748,15 +747,15 @@ namespace Channel
 				{
 					//read the color
 					Color c = bmpSource.GetPixel(x,y);
-					bmpCyan.SetPixel(x, y, Color.FromArgb(c.G,c.G,c.G));
+					bmpGGG.SetPixel(x, y, Color.FromArgb(c.G,c.G,c.G));
 				}
 			
 			//return the result
-			return bmpCyan;
+			return bmpGGG;
 		}
 		private Bitmap bbbChannel()
 		{
-			Bitmap bmpCyan = new Bitmap(bmpSource.Width, bmpSource.Height);
+			Bitmap bmpBBB = new Bitmap(bmpSource.Width, bmpSource.Height);
 			//for all lines
 			for (int y = 0; y < bmpSource.Height; y ++)
 				//for all pixels
@@ -764,11 +763,11 @@ namespace Channel
 				{
 					//read the color
 					Color c = bmpSource.GetPixel(x,y);
-					bmpCyan.SetPixel(x, y, Color.FromArgb(c.B,c.B,c.B));
+					bmpBBB.SetPixel(x, y, Color.FromArgb(c.B,c.B,c.B));
 				}
 			
 			//return the result
-			return bmpCyan;
+			return bmpBBB;
 		}
 		
 	void rBGToolStripMenuItem_Click(object sender, EventArgs e)
