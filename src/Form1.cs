@@ -138,11 +138,8 @@ namespace Channel
 			{
 				try
 				{
-					//	Source
-					string FileName = dlg.FileName;
-					
 					// Show a copy of the picture in the pictureBox, so that the file is closed
-					using (Image image = Image.FromFile(FileName))
+					using (Image image = Image.FromFile(dlg.FileName))
 						pictureBox1.Image = new Bitmap(image);
 
 					// Get the image
